@@ -173,6 +173,16 @@ namespace GameProtocol {
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RoleRecordInRoom")]
+    public partial class RoleRecordInRoom : global::ProtoBuf.IExtensible
+    {
+        public RoleRecordInRoom() {}
+        
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Remarks")]
     public partial class Remarks : global::ProtoBuf.IExtensible
     {
