@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using ProtoBuf;
 using Xunit;
@@ -84,10 +85,10 @@ namespace GameProtocol.Tests
             Assert.Equal(29, types.Count);
             foreach (var type in types)
             {
-                var message = typeof(Messages).GetMethod(nameof(Filled)).MakeGenericMethod(type).Invoke(null, null);
+                var message = Filled(type);
                 var payload = Write(message).Concat(unknown).ToArray();
 
-                var read = (IExtensible)Serializer.NonGeneric.Deserialize(type, new System.IO.MemoryStream(payload));
+                var read = (IExtensible)Serializer.NonGeneric.Deserialize(type, new MemoryStream(payload));
                 var again = Write(read);
 
                 AssertSame(message, read);

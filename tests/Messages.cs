@@ -24,9 +24,9 @@ namespace GameProtocol.Tests
 
         public static T RoundTrip<T>(T message) => Read<T>(Hex(message));
 
-        public static T Filled<T>() => (T)Fill(typeof(T));
+        public static T Filled<T>() => (T)Filled(typeof(T));
 
-        static object Fill(Type type)
+        public static object Filled(Type type)
         {
             var message = Activator.CreateInstance(type);
             foreach (var property in type.GetProperties())
@@ -52,7 +52,7 @@ namespace GameProtocol.Tests
             if (type == typeof(bool)) return !(bool)current;
             if (type == typeof(string)) return "v" + ++next;
             if (type.IsEnum) return Enum.ToObject(type, ++next);
-            return Fill(type);
+            return Filled(type);
         }
 
         public static void AssertSame(object expected, object actual)
