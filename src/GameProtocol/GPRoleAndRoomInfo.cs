@@ -1,14 +1,3 @@
-using System;
-using System.Collections.Generic;
-
-using System.Reflection.Emit;
-
-
-using ProtoBuf;
-using System.ComponentModel;
-
-
-
 namespace GameProtocol
 {
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"RoleExploits")]
