@@ -267,7 +267,7 @@ namespace GameProtocol
 		}
 		private int _sock = -1;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"sock", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)-1)]
+		[global::System.ComponentModel.DefaultValue(-1)]
 		public int sock
 		{
 			get { return _sock; }
@@ -543,7 +543,7 @@ namespace GameProtocol
 		}
 		private RSPlayNumInfo _info_total = null;
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"info_total", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue((string)null)]
+		[global::System.ComponentModel.DefaultValue(null)]
 		public RSPlayNumInfo info_total
 		{
 			get { return _info_total; }
@@ -551,7 +551,7 @@ namespace GameProtocol
 		}
 		private RSPlayNumInfo _info_tp = null;
 		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"info_tp", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue((string)null)]
+		[global::System.ComponentModel.DefaultValue(null)]
 		public RSPlayNumInfo info_tp
 		{
 			get { return _info_tp; }
@@ -559,7 +559,7 @@ namespace GameProtocol
 		}
 		private RSPlayNumInfo _info_plo = null;
 		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"info_plo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue((string)null)]
+		[global::System.ComponentModel.DefaultValue(null)]
 		public RSPlayNumInfo info_plo
 		{
 			get { return _info_plo; }
@@ -567,7 +567,7 @@ namespace GameProtocol
 		}
 		private RSPlayNumInfo _info_nlo = null;
 		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"info_nlo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue((string)null)]
+		[global::System.ComponentModel.DefaultValue(null)]
 		public RSPlayNumInfo info_nlo
 		{
 			get { return _info_nlo; }
