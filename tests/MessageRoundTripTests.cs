@@ -7,7 +7,7 @@ using static GameProtocol.Tests.Messages;
 
 namespace GameProtocol.Tests
 {
-    public class JobTests
+    public class MessageRoundTripTests
     {
         [Fact]
         public void RoomRecordCarriesItsPlayersAndTheirFields()
